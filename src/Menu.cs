@@ -1,6 +1,9 @@
 using UnityEngine;
 
 public partial class Menu : MonoBehaviour {
+    public GameObject gamepadPanel;
+    public string webAndroid, webIphone, webWSA;
+
     public Menu()
     {
         webAndroid = "https://play.google.com/store/apps/details?id=com.DordaRel.TrabieVsZombies";
