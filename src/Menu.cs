@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class Menu : MonoBehaviour {
+public class Menu : MonoBehaviour {
     public GameObject gamepadPanel;
     public string webAndroid, webIphone, webWSA;
 
